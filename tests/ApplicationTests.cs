@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using renbeZo.ValidationTypes.FormVersion.v185;
 using Xunit;
 
-// One test a job of JOBS.md: each builds its part of the tree from the root and reads it back.
+// Each test builds one part of the application tree from the root and reads it back.
 public class ApplicationTests
 {
 	static List<T> L<T>(params T[] items) { return new List<T>(items); }
